@@ -1,0 +1,21 @@
+using UnityEngine;
+using UnityEngine.UI;
+using TMPro;
+
+public class DropdownSample : MonoBehaviour
+{
+    [SerializeField] private TextMeshProUGUI text;
+    [SerializeField] private TMP_Dropdown dropdownWithoutPlaceholder;
+    [SerializeField] private TMP_Dropdown dropdownWithPlaceholder;
+
+    public void OnButtonClick()
+    {
+        // Only the placeholder dropdown is tested. A value of -1 there means nothing has been
+        // chosen.
+        text.text = (dropdownWithPlaceholder.value > -1)
+        ? "Selected values:\n"
+            + dropdownWithoutPlaceholder.value + " - "
+            + dropdownWithPlaceholder.value
+        : "Error: Please make a selection";
+    }
+}

@@ -1,0 +1,267 @@
+using System.Collections;
+using UnityEngine;
+using UnityEngine.Networking;
+using System.IO;
+using System.Collections.Generic;
+
+
+/// <summary>
+/// A single queued request. faileInterval is the number of Update frames left before it is sent.
+/// </summary>
+class nodeNetProxyItem
+{
+    public  string url;
+    public  Dictionary<string, System.Object> data;
+    public int Type;
+    public int faileInterval;
+    public bool isText;
+    public onUrlBackHandler back;
+    public int call(string id,bool isSuccess,System.Object netdata)
+    {
+        return back(id, url, isSuccess, netdata);
+    }
+};
+
+/// <summary>
+/// 防止请求地址的时候，request在MonoBehaviour之外会被导致错误
+/// </summary>
+public partial class nodeNetProxy:MonoBehaviour
+{
+    List<nodeNetProxyItem> queues = new List<nodeNetProxyItem>();
+    void Start()
+    {
+
+    }
+
+    void Update()
+    {
+        // Items that are sent, or that return anything other than 1, are gathered here and removed
+        // after the loop, because a list cannot be changed while a foreach is running over it.
+        List<nodeNetProxyItem> copys = new List<nodeNetProxyItem>();
+        foreach (var item in queues)
+        {
+            item.faileInterval -= 1;
+            if (item.faileInterval < 0)
+            {
+                int isOk = 0 ;
+            if (item.Type == 0)
+                {
+                    
+                   isOk = httpget(item);
+                }
+            else if (item.Type == 2)
+                {
+                    // A type-2 item is always removed after its coroutine starts. Any retry is up
+                    // to the callback.
+                    StartCoroutine(DonLoadImage(item));
+                    isOk =0;
+                }
+                if (isOk != 1)
+                {
+                    copys.Add(item);
+                }
+            }
+        }
+
+        
+        if (copys.Count > 0) {
+            foreach(var item in copys)
+            {
+                queues.Remove(item);
+            }
+        }
+    }
+
+    public  void GET(string url,Dictionary<string,System.Object> param,bool isText,onUrlBackHandler back)
+    {
+    
+        string index =url;
+        if (param != null)
+        {
+            //静态参数的拼接
+            index += "?";
+            string color = "";
+            foreach (var paramItem in param)
+            {
+                // A null value gives "key=". The final "&" is trimmed below.
+                color += paramItem.Key + "=" + paramItem.Value?.ToString() + "&";
+            }
+            index += color;
+            index = index.Substring(0, index.Length - 1);
+        }
+
+        nodeNetProxyItem queueItem = new nodeNetProxyItem();
+        queueItem.url = index;
+        queueItem.back = back;
+        queueItem.Type = 0;
+        queueItem.isText = isText;
+        queues.Add(queueItem);
+    }
+
+    IEnumerator  loadLocalFileData(string url, string wurl,  onUrlBackHandler back)
+    {
+        UnityWebRequest request = UnityWebRequestTexture.GetTexture(url);
+        yield return request.SendWebRequest();  // 阻塞当前过程，直到数据返回或加载失败
+        if (request.isDone)       // 数据返回
+        {
+             if (request.isNetworkError || request.isHttpError)
+            {
+                Debug.Log(request.error);
+                back("", wurl, false, null);
+            }
+            else
+            {
+                Texture2D texture2D = DownloadHandlerTexture.GetContent(request);
+                back("",wurl,true, texture2D);
+            }
+        }
+    }
+
+    public void DOWNTEXT(string url,  string localpath, onUrlBackHandler back)
+    {
+        string pathstr = localpath;
+        // Relative paths are resolved under Application.dataPath, and a cached file is used
+        // without contacting the server.
+        if (!pathstr.StartsWith(Application.dataPath + "/"))
+        {
+            pathstr = Application.dataPath + "/" + localpath;
+        }
+        if (File.Exists(pathstr))
+        {
+            StreamReader sr = File.OpenText(pathstr);
+            string temp = sr.ReadToEnd();
+            back("", url, true, temp);
+            return;
+        }
+        else
+        {
+            if (url.Equals(""))
+            {
+                if (back != null)
+                {
+                    back("", url, false,null);
+                }
+                return;
+            }
+            nodeNetProxyItem queueItem = new nodeNetProxyItem();
+            queueItem.url = url;
+            queueItem.back = back;
+            queueItem.Type = 2;
+            queueItem.isText = false;
+            queueItem.data = new Dictionary<string, object>() {
+                { "path",localpath}
+            };
+            // Text downloads start right away instead of going through the Update queue.
+            StartCoroutine(DonLoadText(queueItem));
+        }
+    }
+
+    public void DOWNIMG(string url, string localpath,  onUrlBackHandler back)
+    {
+        string pathstr =  localpath;
+        if (!pathstr.StartsWith(Application.dataPath + "/"))
+        {
+            pathstr = Application.dataPath + "/" + localpath;
+        }
+      
+        if (File.Exists(pathstr))
+        {
+            string wwwUrl = "file://" + pathstr;
+            
+
+            StartCoroutine(loadLocalFileData(wwwUrl, url, back));
+            return;
+        }
+        else
+        {
+            if (url.Equals(""))
+            {
+                if (back != null)
+                {
+                    back("", url, false, null);
+                }
+                return;
+            }
+
+            nodeNetProxyItem queueItem = new nodeNetProxyItem();
+            queueItem.url = url;
+            queueItem.back = back;
+            queueItem.Type = 2;
+            queueItem.isText = false;
+            queueItem.data = new Dictionary<string, object>() {
+                { "path",localpath}
+            };
+            queues.Add(queueItem);
+        }
+    }
+    private IEnumerator DonLoadText(nodeNetProxyItem item)
+    {
+        string url = item.url;
+        // A texture request is used for text too. The raw bytes are written to disk and then read
+        // back as text.
+        UnityWebRequest request = UnityWebRequestTexture.GetTexture(url);
+       
+        yield return request.SendWebRequest();  // 阻塞当前过程，直到数据返回或加载失败
+        if (request.error != null)
+        {
+            Debug.Log("出错了");
+            item.back("",url,false, null);
+            yield break;
+        }
+
+        DownloadHandler handle = request.downloadHandler;
+        if (!handle.isDone)
+        {
+            Debug.Log("下载中");
+            yield return handle;
+        }
+        else
+        {
+            Debug.Log("下载完成");
+            DownloadHandler temph = handle;
+            string path = (string)item.data["path"];
+            yield return File.WriteAllBytesAsync(Application.dataPath + "/" + path, temph.data);
+            StreamReader sr = File.OpenText(Application.dataPath + "/" + path);
+            string temp = sr.ReadToEnd();
+            item.back("", url, true, temp);
+        }
+        yield return null;
+    }
+    private IEnumerator DonLoadImage(nodeNetProxyItem item)
+    {
+        string url = item.url;
+        UnityWebRequest request = UnityWebRequestTexture.GetTexture(url);
+        yield return request.SendWebRequest();  // 阻塞当前过程，直到数据返回或加载失败
+        if (request.error != null)
+        {
+            Debug.Log("出错了");
+            item.back("",url,false,null);
+            yield break;
+        }
+
+        DownloadHandler handle = request.downloadHandler;
+        if (!handle.isDone)
+        {
+            Debug.Log("下载中");
+            yield return handle;
+        }
+        else
+        {
+            Debug.Log("下载完成");
+            DownloadHandler temph = handle;
+            string path = (string)item.data["path"];
+            yield return File.WriteAllBytesAsync(Application.dataPath + "/" + path, temph.data);
+            string pathCollectionItem = path;
+            
+            string extension = System.IO.Path.GetExtension(pathCollectionItem);
+            pathCollectionItem = pathCollectionItem.Substring(0, pathCollectionItem.Length - extension.Length);
+            // Assumes the path begins with "Resources/" so that Resources.Load can find the file
+            // without its extension.
+            pathCollectionItem = pathCollectionItem.Substring("Resources/".Length);
+
+            item.back("", url, true, Resources.Load<Texture>(pathCollectionItem));
+        }
+        yield return null;
+    }
+
+};
