@@ -125,7 +125,7 @@ public class utilsTools
         }
         return ird.getUserData<T>(key, out value, defvalue);
     }
-    public static bool getUserData<T>(GameObject gameObject, string key, out T value, T defvalue)
+    public static bool getUserData<T>(GameObject gameObject, string key, out T value, T defvalue = default)
     {
         object oval=defvalue;
         if (!getUserData<T>(gameObject,key,out oval,defvalue)){

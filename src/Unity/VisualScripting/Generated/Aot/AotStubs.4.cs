@@ -17,7 +17,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// stripping even though nothing references them.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
 
         /// <summary>

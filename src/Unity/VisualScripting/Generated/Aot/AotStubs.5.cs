@@ -19,7 +19,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// code for that generic instantiation.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Each method also carries Preserve. The class attribute alone may not keep members that

@@ -1,0 +1,28 @@
+using System.Collections;
+using UnityEngine;
+using UnityEngine.Networking;
+
+public partial class nodeNetProxy
+{
+    /// <summary>
+    /// Sends the queued GET from a coroutine; returns 0, so Update drops the item once it is sent.
+    /// </summary>
+    int httpget(nodeNetProxyItem item)
+    {
+        StartCoroutine(DonLoadGet(item));
+        return 0;
+    }
+
+    IEnumerator DonLoadGet(nodeNetProxyItem item)
+    {
+        UnityWebRequest request = UnityWebRequest.Get(item.url);
+        yield return request.SendWebRequest();
+        if (request.error != null)
+        {
+            Debug.Log(request.error);
+            item.call("", false, null);
+            yield break;
+        }
+        item.call("", true, item.isText ? request.downloadHandler.text : request.downloadHandler.data);
+    }
+}
