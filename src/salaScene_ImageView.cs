@@ -54,7 +54,7 @@ public class salaScene_ImageView : gridView, IEventHandler {
         parms.Add("tgtk", 1);
         // The callback returns 0 once a page is queued. It returns 1 on a non-200 status or a
         // missing result.
-        utilsTools.httpGET(this, urlRoot, parms, true, (id, url, isOk, data) => {
+        utilsTools.httpGET(this, utilsDB.getDBStringDataByKey("tagListUrl", urlRoot), parms, true, (id, url, isOk, data) => {
             Debug.Log($"{url}>>>>>{data.ToString()}");
             netLabelData labeldata = JsonUtility.FromJson<netLabelData>(data as string);
             if (labeldata.status == 200) {

@@ -221,7 +221,7 @@ public class utilsDB
         }
 
         string[] names = new string[] { "is_lock", "is_select", "progress"};
-        string[] values = new string[] { item.isLock.ToString(), item.isSelect.ToString(), item.jindu.ToString() };
+        object[] values = new object[] { item.isLock, item.isSelect, item.jindu };
 
         db.UpdateInto("scene_info_items", names, values, "id", gid.ToString());
 

@@ -264,7 +264,7 @@ public class utilsTools
      */
     public static DateTime GetDateTimeMilliseconds(long timestamp)
     {
-        var millisecondsTicks = timestamp;
+        var millisecondsTicks = timestamp * TimeSpan.TicksPerMillisecond;
         var startTicks = new DateTime(1970, 1, 1, 8, 0, 0).Ticks;
         var ticks = startTicks + millisecondsTicks;
         return new DateTime(ticks);
@@ -309,6 +309,7 @@ public class utilsTools
             item = initObj.GetComponent<totalView>();
         }
         item.showTime = timeLen;
+        item.titleObj.GetComponent<TextMeshProUGUI>().text = item.title = context;
         return item;
     }
     public static void HideView(GameObject gameObject)

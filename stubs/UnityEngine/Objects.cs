@@ -127,6 +127,8 @@ namespace UnityEngine
             return default;
         }
 
+        public T[] GetComponents<T>() => components.OfType<T>().ToArray();
+
         internal void MarkDestroyed()
         {
             destroyed = true;
