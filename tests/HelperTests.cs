@@ -6,14 +6,6 @@ using Xunit;
 
 public class HelperTests
 {
-    class listener : MonoBehaviour, IEventHandler
-    {
-        public List<string> got = new List<string>();
-        public void onEventHandler(string eventName, List<UnityEngine.Object> uobjects, List<object> objects) => got.Add(eventName + ":" + objects?[0]);
-    }
-
-    static void Frames(int n) { for (int i = 0; i < n; i++) EngineHost.Frame(); }
-
     [Fact]
     public void TimersFireByGameTimeOrFramesAndRepeatAsAsked()
     {
@@ -21,21 +13,21 @@ public class HelperTests
         var fired = new List<string>();
         utilsTools.addTimer_Sec(go, "sec", name => { fired.Add(name); return false; }, 0.1, 2);
         utilsTools.addTimer_Update(go, "upd", name => { fired.Add(name); return false; }, 2, 1);
-        Frames(2);
+        Play.Frames(2);
         Assert.Empty(fired);
-        Frames(1);
+        Play.Frames(1);
         Assert.Equal(new[] { "upd" }, fired);
-        Frames(3);
+        Play.Frames(3);
         Assert.Equal(new[] { "upd", "sec" }, fired);
-        Frames(16);
+        Play.Frames(16);
         Assert.Equal(new[] { "upd", "sec", "sec" }, fired);
         // Adding a name again restarts it.
         utilsTools.addTimer_Sec(go, "again", name => { fired.Add(name); return false; }, 0.1, 1);
-        Frames(3);
+        Play.Frames(3);
         utilsTools.addTimer_Sec(go, "again", name => { fired.Add(name); return false; }, 0.1, 1);
-        Frames(5);
+        Play.Frames(5);
         Assert.Equal(3, fired.Count);
-        Frames(1);
+        Play.Frames(1);
         Assert.Equal("again", fired[3]);
         UnityEngine.Object.Destroy(go);
     }
@@ -74,8 +66,8 @@ public class HelperTests
     [Fact]
     public void EventsReachEveryLiveHandler()
     {
-        var a = new GameObject("a").AddComponent<listener>();
-        var b = new GameObject("b").AddComponent<listener>();
+        var a = new GameObject("a").AddComponent<Play.listener>();
+        var b = new GameObject("b").AddComponent<Play.listener>();
         utilsTools.onEvent(a, "ping");
         utilsTools.onEvent(b, "ping");
         Assert.True(utilsTools.sendEventObjects("ping", new List<object> { 1 }));

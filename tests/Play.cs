@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Runtime.CompilerServices;
 using UnityEngine;
@@ -33,6 +34,15 @@ public static class Play
         foreach (var f in Directory.GetFiles(from)) File.Copy(f, Path.Combine(to, Path.GetFileName(f)));
         foreach (var d in Directory.GetDirectories(from)) Copy(d, Path.Combine(to, Path.GetFileName(d)));
     }
+
+    /// <summary>Records the events it is registered for.</summary>
+    public class listener : MonoBehaviour, IEventHandler
+    {
+        public List<string> got = new List<string>();
+        public void onEventHandler(string eventName, List<UnityEngine.Object> uobjects, List<object> objects) => got.Add(eventName + ":" + objects?[0]);
+    }
+
+    public static void Frames(int n) { for (int i = 0; i < n; i++) EngineHost.Frame(); }
 
     public static void Load(string scene)
     {
