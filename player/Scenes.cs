@@ -20,6 +20,7 @@ public static class Scenes
         EngineHost.RegisterScene("startScene", StartScene);
         EngineHost.RegisterScene("hallScene", HallScene);
         EngineHost.RegisterScene("samplesScene", SamplesScene);
+        EngineHost.RegisterScene("gameScene", GameScene);
     }
 
     public static GameObject Node(Transform parent, string name, float width = 100, float height = 100)
@@ -93,6 +94,15 @@ public static class Scenes
         Node<Image>(gridItem.transform, "flg");
         Node<Button>(gridItem.transform, "btnArea");
         EngineHost.RegisterPrefab("perfabs/testGridItem", gridItem.gameObject);
+
+        var color = Node(null, "gameAreaGroupItem", 150, 150).AddComponent<colorItem>();
+        color.gameObject.AddComponent<Button>().onClick.AddListener(color.onClickAreaGroup);
+        Node<Image>(color.transform, "minBar");
+        Node<Image>(color.transform, "nowSelectFlg");
+        Node<Text>(color.transform, "idname");
+        Node<Image>(color.transform, "lowBar");
+        Node<Image>(color.transform, "finish");
+        EngineHost.RegisterPrefab("perfabs/gameAreaGroupItem", color.gameObject);
     }
 
     static void SceneCard(Transform parent, string name, bool single)
@@ -182,6 +192,23 @@ public static class Scenes
         Node<TMP_InputField>(Node(feedback.transform, "contactInfo").transform, "inputdata");
         Btn(feedback.transform, "submit", feedback.onSubmit);
         Btn(feedback.transform, "back", feedback.onBack);
+    }
+
+    static void GameScene()
+    {
+        touch = null;
+        var canvas = Node(null, "Canvas", 720, 1280).transform;
+        var logic = Node<gameSceneLogic>(canvas, "gameLogic");
+        Node<TextMeshProUGUI>(logic.transform, "debugView");
+        var view = Node<mainGameView>(canvas, "gameShowView");
+        view.lineImg = Node<Image>(view.transform, "lineImg").gameObject;
+        view.colorImg = Node<Image>(view.transform, "colorImg").gameObject;
+        view.lowImg = Node<Image>(view.transform, "lowImg").gameObject;
+        logic.gameShowView = view.gameObject;
+        var bottom = Node(canvas, "bottom", 720, 1920);
+        logic.areaGroupList = Grid<gameSceneAreaGroupHandler>(bottom.transform, "areaGroupList", "perfabs/gameAreaGroupItem").gameObject;
+        Btn(canvas, "loadTest", view.loadTest);
+        Btn(canvas, "testTemp", logic.onTestTemp1);
     }
 
     static void SamplesScene()
