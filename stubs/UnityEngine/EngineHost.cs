@@ -57,8 +57,6 @@ namespace UnityEngine
             foreach (var c in LiveBehaviours().Where(c => c.started).ToList())
                 if (!c.destroyed && c.gameObject.activeInHierarchy) Call(c, "Update");
             foreach (var co in coroutines.ToList()) Step(co);
-            Time.frameCount++;
-            Time.time += FrameStep;
         }
 
         static IEnumerable<MonoBehaviour> LiveBehaviours()
@@ -67,7 +65,7 @@ namespace UnityEngine
             void Walk(GameObject go)
             {
                 if (!go.activeSelf) return;
-                found.AddRange(go.components.OfType<MonoBehaviour>().Where(b => b.enabled));
+                found.AddRange(go.components.OfType<MonoBehaviour>());
                 foreach (var child in go.transform.children.ToList()) Walk(child.gameObject);
             }
             foreach (var go in roots.ToList()) Walk(go);
@@ -114,8 +112,6 @@ namespace UnityEngine
     public static class Time
     {
         public static float deltaTime => EngineHost.FrameStep;
-        public static float time { get; internal set; }
-        public static int frameCount { get; internal set; }
     }
 
     public static class Resources

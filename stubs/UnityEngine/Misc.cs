@@ -13,7 +13,7 @@ namespace UnityEngine
         public static void LogException(Exception exception) => Console.WriteLine("Exception: " + exception);
     }
 
-    public enum RuntimePlatform { OSXEditor, OSXPlayer, WindowsPlayer, WindowsEditor, IPhonePlayer, Android, LinuxPlayer, LinuxEditor, WebGLPlayer }
+    public enum RuntimePlatform { OSXEditor, OSXPlayer, WindowsPlayer, WindowsEditor, IPhonePlayer, Android, LinuxPlayer, WebGLPlayer }
 
     public static class Application
     {

@@ -150,10 +150,7 @@ namespace UnityEngine
         internal object MemberwiseCloneComponent() => MemberwiseClone();
     }
 
-    public class Behaviour : Component
-    {
-        public bool enabled { get; set; } = true;
-    }
+    public class Behaviour : Component { }
 
     public class Coroutine
     {
@@ -176,7 +173,7 @@ namespace UnityEngine
         public static void print(object message) => Debug.Log(message);
     }
 
-    public class Transform : Component, IEnumerable
+    public class Transform : Component
     {
         internal Transform parentTransform;
         internal List<Transform> children = new List<Transform>();
@@ -187,7 +184,6 @@ namespace UnityEngine
         public Transform parent { get => parentTransform; set => SetParent(value); }
         public int childCount => children.Count;
         public Transform GetChild(int index) => children[index];
-        public IEnumerator GetEnumerator() => children.ToList().GetEnumerator();
 
         public void SetParent(Transform newParent)
         {
@@ -210,11 +206,7 @@ namespace UnityEngine
             return current;
         }
 
-        public Vector3 position
-        {
-            get => parentTransform == null ? localPosition : parentTransform.position + localPosition;
-            set => localPosition = parentTransform == null ? value : value - parentTransform.position;
-        }
+        public Vector3 position => parentTransform == null ? localPosition : parentTransform.position + localPosition;
         public Quaternion rotation => localRotation;
 
         public void GetLocalPositionAndRotation(out Vector3 localPosition, out Quaternion localRotation)
