@@ -32,9 +32,8 @@ namespace UnityEngine
             if (IsNull(obj)) return;
             if (obj is GameObject go)
             {
-                go.transform.SetParent(null);
-                EngineHost.roots.Remove(go);
                 go.MarkDestroyed();
+                go.transform.SetParent(null);
             }
             else if (obj is Component c)
             {
