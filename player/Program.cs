@@ -8,7 +8,8 @@ using UnityEngine.UI;
 
 /// <summary>
 /// The host: loads a scene, runs frames and reads the player's input, one command a line:
-/// wait SECONDS, click PATH, type PATH TEXT, toggle PATH, touch X Y, show PATH, scene NAME, quit.
+/// wait SECONDS, click PATH, type PATH TEXT, toggle PATH, pick PATH N, touch X Y, show PATH, scene NAME, quit.
+/// An exception thrown by the game's handler of an input is logged, as the engine's event system does.
 /// </summary>
 public static class Program
 {
@@ -42,23 +43,27 @@ public static class Program
                 var button = Find(arg)?.GetComponent<Button>();
                 if (button == null || !button.gameObject.activeInHierarchy || !button.interactable) return "no active button at " + arg;
                 EventSystem.current.currentSelectedGameObject = button.gameObject;
-                button.onClick.Invoke();
+                Handle(button.onClick.Invoke);
                 break;
             case "type":
                 var input = Find(arg)?.GetComponent<TMP_InputField>();
                 if (input == null) return "no input field at " + arg;
                 string text = parts.Length > 2 ? parts[2] : "";
-                input.text = text;
-                input.onEndEdit.Invoke(text);
+                Handle(() => { input.text = text; input.onEndEdit.Invoke(text); });
                 break;
             case "toggle":
                 var toggle = Find(arg)?.GetComponent<Toggle>();
                 if (toggle == null) return "no toggle at " + arg;
-                toggle.isOn = !toggle.isOn;
+                Handle(() => toggle.isOn = !toggle.isOn);
+                break;
+            case "pick":
+                var dropdown = Find(arg)?.GetComponent<TMP_Dropdown>();
+                if (dropdown == null) return "no dropdown at " + arg;
+                dropdown.value = int.Parse(parts[2], CultureInfo.InvariantCulture);
                 break;
             case "touch":
                 Input.mousePosition = new Vector3(float.Parse(arg, CultureInfo.InvariantCulture), float.Parse(parts[2], CultureInfo.InvariantCulture));
-                Scenes.touch?.Invoke();
+                Handle(() => Scenes.touch?.Invoke());
                 break;
             case "show":
                 var target = Find(arg);
@@ -71,6 +76,12 @@ public static class Program
         }
         EngineHost.Frame();
         return result;
+    }
+
+    static void Handle(Action handler)
+    {
+        try { handler(); }
+        catch (Exception e) { Debug.LogException(e); }
     }
 
     /// <summary>An object by the names from its root down, "Canvas/pages/home".</summary>

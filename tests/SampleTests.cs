@@ -31,7 +31,7 @@ public class SampleTests
         Play.Load("samplesScene");
         Play.Run("click Canvas/dropdown/button");
         Assert.Equal("Error: Please make a selection", Play.Get<TextMeshProUGUI>("Canvas/dropdown/text").text);
-        Play.Get<TMP_Dropdown>("Canvas/dropdown/withPlaceholder").value = 2;
+        Play.Run("pick Canvas/dropdown/withPlaceholder 2");
         Play.Run("click Canvas/dropdown/button");
         Assert.Equal("Selected values:\n0 - 2", Play.Get<TextMeshProUGUI>("Canvas/dropdown/text").text);
     }
