@@ -32,7 +32,6 @@ public static class Program
     {
         string[] parts = line.Split(' ', 3);
         string arg = parts.Length > 1 ? parts[1] : "";
-        string result = "";
         switch (parts[0])
         {
             case "wait":
@@ -75,7 +74,7 @@ public static class Program
                 return "unknown command: " + parts[0];
         }
         EngineHost.Frame();
-        return result;
+        return "";
     }
 
     static void Handle(Action handler)
