@@ -33,7 +33,7 @@ public class ScanAnim : MonoBehaviour
                 flag = !flag;
             }
         }
-        if (currentScanspeed > 0 && flag == true)
+        else if (currentScanspeed > 0 && flag == true)
         {
             myMat.SetFloat("_MaxAngle", currentScanspeed - scanSpeed);
             if (currentScanspeed -scanSpeed <= myMat.GetFloat("_DeltaAngle"))

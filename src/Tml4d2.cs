@@ -93,8 +93,8 @@ public class DigitMatrix<T>
 
     /// <summary>
     /// Eight-connected fill. A cell qualifies if it equals oldValue and not newValue, so equal
-    /// values fill nothing. With isinclude1, bianLun cells also qualify; they keep their value but
-    /// are reported and pushed.
+    /// values fill nothing. With isinclude1, bianLun cells also qualify; they keep their value and
+    /// are reported but never pushed, so the fill does not spread through them.
     /// </summary>
     public void FloodFill8WithStack(short r, short c, T newValue, T oldValue, DigitMatrixSetBackT<T> backStack, T bianLun, bool isinclude1 = false)
     {
@@ -116,11 +116,11 @@ public class DigitMatrix<T>
                     if (!is_bouyandeLun)
                     {
                         Data[r1, c1] = newValue;
+
+                        stackRow.Push(r1);
+
+                        stackColumn.Push(c1);
                     }
-
-                    stackRow.Push(r1);
-
-                    stackColumn.Push(c1);
 
                     if (backStack != null)
                     {

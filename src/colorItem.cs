@@ -19,7 +19,8 @@ public class colorItem : MonoBehaviour
     {
         set
         {
-            transform.Find("minBar").gameObject.SetActive(value);
+            // A finished item keeps its full bar.
+            transform.Find("minBar").gameObject.SetActive(value || isFinish());
             transform.Find("nowSelectFlg").gameObject.SetActive(value);
             isSelect = value;
         }

@@ -84,12 +84,14 @@ public class imageItem : MonoBehaviour
         }
         );
     }
-    public void onLoadImageHandler(string url,string localpath, bool isOk, System.Object imgdata)
+    public void onLoadImageHandler(string url,string localpath, bool isOk, System.Object imgdata, int retry = 0)
     {
         if (!isOk)
         {
+            // A failed download is tried again at most three times.
+            if (retry >= 3) return;
             utilsTools.httpDOWNIMG(this, url, "Resources/" + localpath, (string id, string url1, bool IsOK1, System.Object imgdata1) => {
-                onLoadImageHandler(url1, localpath, IsOK1, imgdata1);
+                onLoadImageHandler(url1, localpath, IsOK1, imgdata1, retry + 1);
                 return 0;
             }
         );

@@ -93,7 +93,8 @@ public class mainGameView :  MonoBehaviour
             digitMatrix = new DigitMatrixShort(lineTexture2d.width,lineTexture2d.height);
 
             TaskManages taskManages = TaskManages.getInstance();
-            TaskItemBack setDM = new TaskItemBack(delegate (object[] datas)
+            TaskItemBack setDM = null;
+            setDM = new TaskItemBack(delegate (object[] datas)
             {
 
                 int startX = (int)datas[0];
@@ -129,6 +130,13 @@ public class mainGameView :  MonoBehaviour
                 // already classified.
                 if (startX + startY >= lineTexture2d.width - 1)
                 {
+                    // The flood step reads gameidJsondata, so while the region JSON is not loaded
+                    // yet the last slice is queued again.
+                    if (gameidJsondata == null)
+                    {
+                        taskManages.addTask(this, setDM, datas);
+                        return;
+                    }
                     TaskItemBack onFillArea = new TaskItemBack(delegate (object[] param)
                     {
                         gameAreaItem value = (gameAreaItem)param[0];
@@ -139,8 +147,6 @@ public class mainGameView :  MonoBehaviour
                         return;
                     });
 
-                        // The flood step reads gameidJsondata, so the region JSON has to be loaded
-                        // before the last line slice runs. A null value here would throw.
                         for (var b = 0; b < gameidJsondata.centers.Count; b++)
                         {
                             gameAreaItem center = gameidJsondata.centers[b];
@@ -352,8 +358,8 @@ public class mainGameView :  MonoBehaviour
         nowMaxPageId = 0;
         if (!System.IO.Directory.Exists(savePrgoesName)) System.IO.Directory.CreateDirectory(savePrgoesName);
 
-        // The JSON is requested first because the line-image flood needs its centres. With cached
-        // files this ordering still depends on how the download callbacks are scheduled.
+        // The JSON is requested first because the line-image flood needs its centres; the last
+        // line slice waits for it if it comes later.
         loadFileInfo(jsonUrl, Application.dataPath + "/runGameDatas/" + jsonDataName + ".json", 3);
         loadFileInfo(colorUrl, Application.dataPath + "/runGameDatas/" + colorImgName + ".png", 2);
         loadFileInfo(lineUrl, lineImgName, 1);

@@ -84,7 +84,7 @@ public partial class nodeNetProxy:MonoBehaviour
             foreach (var paramItem in param)
             {
                 // A null value gives "key=". The final "&" is trimmed below.
-                color += paramItem.Key + "=" + paramItem.Value?.ToString() + "&";
+                color += paramItem.Key + "=" + System.Uri.EscapeDataString(paramItem.Value?.ToString() ?? "") + "&";
             }
             index += color;
             index = index.Substring(0, index.Length - 1);
@@ -100,7 +100,7 @@ public partial class nodeNetProxy:MonoBehaviour
 
     IEnumerator  loadLocalFileData(string url, string wurl,  onUrlBackHandler back)
     {
-        UnityWebRequest request = UnityWebRequestTexture.GetTexture(url);
+        using UnityWebRequest request = UnityWebRequestTexture.GetTexture(url);
         yield return request.SendWebRequest();  // 阻塞当前过程，直到数据返回或加载失败
         if (request.isDone)       // 数据返回
         {
@@ -130,6 +130,7 @@ public partial class nodeNetProxy:MonoBehaviour
         {
             StreamReader sr = File.OpenText(pathstr);
             string temp = sr.ReadToEnd();
+            sr.Close();
             back("", url, true, temp);
             return;
         }
@@ -149,7 +150,7 @@ public partial class nodeNetProxy:MonoBehaviour
             queueItem.Type = 2;
             queueItem.isText = false;
             queueItem.data = new Dictionary<string, object>() {
-                { "path",localpath}
+                { "path",pathstr}
             };
             // Text downloads start right away instead of going through the Update queue.
             StartCoroutine(DonLoadText(queueItem));
@@ -189,7 +190,7 @@ public partial class nodeNetProxy:MonoBehaviour
             queueItem.Type = 2;
             queueItem.isText = false;
             queueItem.data = new Dictionary<string, object>() {
-                { "path",localpath}
+                { "path",pathstr}
             };
             queues.Add(queueItem);
         }
@@ -199,7 +200,7 @@ public partial class nodeNetProxy:MonoBehaviour
         string url = item.url;
         // A texture request is used for text too. The raw bytes are written to disk and then read
         // back as text.
-        UnityWebRequest request = UnityWebRequestTexture.GetTexture(url);
+        using UnityWebRequest request = UnityWebRequestTexture.GetTexture(url);
        
         yield return request.SendWebRequest();  // 阻塞当前过程，直到数据返回或加载失败
         if (request.error != null)
@@ -220,9 +221,10 @@ public partial class nodeNetProxy:MonoBehaviour
             Debug.Log("下载完成");
             DownloadHandler temph = handle;
             string path = (string)item.data["path"];
-            yield return File.WriteAllBytesAsync(Application.dataPath + "/" + path, temph.data);
-            StreamReader sr = File.OpenText(Application.dataPath + "/" + path);
+            File.WriteAllBytes(path, temph.data);
+            StreamReader sr = File.OpenText(path);
             string temp = sr.ReadToEnd();
+            sr.Close();
             item.back("", url, true, temp);
         }
         yield return null;
@@ -230,7 +232,7 @@ public partial class nodeNetProxy:MonoBehaviour
     private IEnumerator DonLoadImage(nodeNetProxyItem item)
     {
         string url = item.url;
-        UnityWebRequest request = UnityWebRequestTexture.GetTexture(url);
+        using UnityWebRequest request = UnityWebRequestTexture.GetTexture(url);
         yield return request.SendWebRequest();  // 阻塞当前过程，直到数据返回或加载失败
         if (request.error != null)
         {
@@ -250,16 +252,10 @@ public partial class nodeNetProxy:MonoBehaviour
             Debug.Log("下载完成");
             DownloadHandler temph = handle;
             string path = (string)item.data["path"];
-            yield return File.WriteAllBytesAsync(Application.dataPath + "/" + path, temph.data);
-            string pathCollectionItem = path;
-            
-            string extension = System.IO.Path.GetExtension(pathCollectionItem);
-            pathCollectionItem = pathCollectionItem.Substring(0, pathCollectionItem.Length - extension.Length);
-            // Assumes the path begins with "Resources/" so that Resources.Load can find the file
-            // without its extension.
-            pathCollectionItem = pathCollectionItem.Substring("Resources/".Length);
+            File.WriteAllBytes(path, temph.data);
 
-            item.back("", url, true, Resources.Load<Texture>(pathCollectionItem));
+            // Resources holds only what the build packed, so the texture is made from the bytes.
+            item.back("", url, true, DownloadHandlerTexture.GetContent(request));
         }
         yield return null;
     }

@@ -15,7 +15,7 @@ public partial class nodeNetProxy
 
     IEnumerator DonLoadGet(nodeNetProxyItem item)
     {
-        UnityWebRequest request = UnityWebRequest.Get(item.url);
+        using UnityWebRequest request = UnityWebRequest.Get(item.url);
         yield return request.SendWebRequest();
         if (request.error != null)
         {

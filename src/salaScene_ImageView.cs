@@ -59,9 +59,10 @@ public class salaScene_ImageView : gridView, IEventHandler {
             netLabelData labeldata = JsonUtility.FromJson<netLabelData>(data as string);
             if (labeldata.status == 200) {
                 if (labeldata.result == null || labeldata.result.data == null) return 1;
-                // The page is applied from a one-shot update timer, not inside the HTTP callback.
+                // The page is applied from a one-shot update timer, not inside the HTTP callback,
+                // and only while its label is still the one shown.
                 utilsTools.addTimer_Update(this.gameObject, "nextHandler", (tname) => {
-                    appendData(labeldata.result.data);
+                    if (name.Equals(nowUseLableName)) appendData(labeldata.result.data);
                     return false;
                 }, 0, 1);
                 return 0;

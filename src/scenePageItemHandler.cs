@@ -131,7 +131,8 @@ public class scenePageItemHandler : MonoBehaviour
         groupTransform.Find("pace").gameObject.SetActive(!isLock);
         groupTransform.Find("sceneName").gameObject.SetActive(!isLock);
 
-        // The grey frame is not reset on unlock; only setSelect rewrites the frame colour.
+        // The grey frame is not reset here; setSelect, or the unfinished path of setData, rewrites
+        // the frame colour.
         if (isLock)
         {
             groupTransform.Find("framebg").GetComponent<Image>().color = new Color(125 / 255f, 125 / 255f, 125 / 255f);
@@ -226,13 +227,15 @@ public class scenePageItemHandler : MonoBehaviour
     /// <param name="localpath"></param>
     /// <param name="isOk"></param>
     /// <param name="imgdata"></param>
-    void onLoadImageHandler(Image img, string url, string localpath, bool isOk, object imgdata)
+    void onLoadImageHandler(Image img, string url, string localpath, bool isOk, object imgdata, int retry = 0)
     {
-        // A failed download is requested again with the same target and the same handler.
+        // A failed download is requested again with the same target and the same handler, at most
+        // three times.
         if (!isOk)
         {
+            if (retry >= 3) return;
             utilsTools.httpDOWNIMG(this, url, localpath, (id, retryUrl, retryOk, retryData) =>{
-                onLoadImageHandler(img, retryUrl, localpath, retryOk, retryData);
+                onLoadImageHandler(img, retryUrl, localpath, retryOk, retryData, retry + 1);
                 return 0;
             });
 
@@ -290,11 +293,12 @@ public class scenePageItemHandler : MonoBehaviour
                
                 setPace(groupTransform, jindu, max);
 
-                // Unfinished scenes hide the select mark and skip setSelect.
+                // Unfinished scenes hide the select mark and get a plain frame, skipping setSelect.
                 if (jindu != max)
                 {
                     //临时锁定
                     groupTransform.Find("showMax/selectFlg").gameObject.SetActive(false);
+                    groupTransform.Find("framebg").GetComponent<Image>().color = new Color(255, 255, 255);
                 }
                 else
                 {

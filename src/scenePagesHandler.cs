@@ -16,7 +16,8 @@ public class scenePagesHandler : MonoBehaviour , IEventHandler
         utilsTools.HideView(gameObject);
         datas = utilsDB.getScenePageCellGroupDataByDB();
 
-        updateMusicState(getDBBoolDataByKey("music"));
+        // "music" holds whether music is off, as the settings switch stores it.
+        updateMusicState(!getDBBoolDataByKey("music"));
 
         gridView scrollView = transform.Find("mainScenes").GetComponent<gridView>();
         // The grid is filled from a one-shot timer instead of directly in Start.
@@ -52,7 +53,7 @@ public class scenePagesHandler : MonoBehaviour , IEventHandler
     public void onMusicClickHandler() {
         // The stored value is toggled, not the on-screen state, then written back.
         bool ts = !getDBBoolDataByKey("music");
-        updateMusicState(ts);
+        updateMusicState(!ts);
         setDBBoolDataByKey("music", ts);
     }
     bool getDBBoolDataByKey(string key) {
@@ -76,7 +77,7 @@ public class scenePagesHandler : MonoBehaviour , IEventHandler
         if (eventName.Equals("showSceneView")) {
             // The icon is refreshed on every show because the settings page writes the same
             // "music" key.
-            updateMusicState(getDBBoolDataByKey("music"));
+            updateMusicState(!getDBBoolDataByKey("music"));
             utilsTools.ShowView(gameObject);
         } else if (eventName.Equals("selectSceneClick")) {
             ScenePageCellItemData itemdata = objects[0] as ScenePageCellItemData;

@@ -10,13 +10,14 @@ public class testBehaviourScript : MonoBehaviour {
 	void Start() {
 		Debug.Log("11111111111111");
 		//本地文件的路径 位于Resources文件夹下
-		 Texture2D resTexture =  Resources.Load<Texture2D>("leidianjiangjun.jpeg");
+		 Texture2D resTexture =  Resources.Load<Texture2D>("leidianjiangjun");
 		
 		 // 获取图片 不需要改变原始图片大小
 		 FileStream fileStream = File.OpenRead("leidianjiangjun.jpeg");
 		 fileStream.Seek(0, SeekOrigin.Begin);
 		 byte[] bytes = new byte[fileStream.Length];
 		 fileStream.Read(bytes, 0, (int)fileStream.Length);
+		 fileStream.Close();
 		 // 宽 高
 		 Texture2D tempTexture = new Texture2D(resTexture.width, resTexture.height);
 		 

@@ -146,9 +146,9 @@ public class utilsDB
        return setDBValueDataByKey(key, "string", value);
     }
 
-    public static int getDBJsonDataByKey(string key, string defvalue)
+    public static string getDBJsonDataByKey(string key, string defvalue)
     {
-        return int.Parse(getDBValueDataByKey(key, "json", defvalue));
+        return getDBValueDataByKey(key, "json", defvalue);
     }
 
     public static bool setDBJsonDataByKey(string key, string value)

@@ -379,6 +379,7 @@ public class utilsTools
                 result.SetPixel(j, i, newColor);
             }
         }
+        result.Apply();
         return result;
     }
     public static bool isEqualByValue(float value1, float value2, float mismatch)

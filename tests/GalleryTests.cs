@@ -75,20 +75,30 @@ public class GalleryTests
             // The first Hot items keep the cut-off day set under All.
             Assert.True(Play.Find(cells + "auto_item_0/imgflg").activeSelf);
             Assert.Equal("Special", Play.Get<TextMeshProUGUI>(cells + "auto_item_2/extflg").text);
+
+            // A switch while the All page is pending keeps that page out of the Hot list.
+            Play.Load("hallScene");
+            Play.Run("wait 0.02");
+            Play.Run("click Canvas/pages/home/labels/content/auto_item_1/hidBtn");
+            Play.Run("wait 0.2");
+            Assert.NotNull(Play.Find(cells + "auto_item_" + (hot - 1)));
+            Assert.Null(Play.Find(cells + "auto_item_" + hot));
         }
         finally { server.Stop(); }
     }
 
+    static int Failures(string log) => log.Split("出错了").Length - 1;
+
     [Fact]
-    public void FailedDownloadsRetryAndAStoppedServerLeavesItEmpty()
+    public void FailedDownloadsRetryThreeTimesAndAStoppedServerLeavesItEmpty()
     {
         var server = Server();
         try
         {
-            Gallery();
+            string log = Play.Log(Gallery);
             Assert.Null(Picture(12));
-            string log = Play.Log(() => Play.Run("wait 0.2"));
-            Assert.True(log.Split("出错了").Length > 3);
+            Assert.Equal(4, Failures(log));
+            Assert.Equal(0, Failures(Play.Log(() => Play.Run("wait 1"))));
             Assert.Null(Picture(12));
         }
         finally { server.Stop(); }
@@ -116,6 +126,9 @@ public class GalleryTests
             Play.Run("wait 0.1");
             Assert.Equal(40, Play.Get<Image>("Canvas/scenes/mainScenes/content/auto_item_1/group1/showMax/showImg").sprite.texture.width);
             Assert.True(File.Exists(Application.dataPath + "/Resources/temps/Reef.png"));
+
+            card.loadSceneImg(card.transform.Find("group1"), "http://127.0.0.1:6921/tempImgs/13.png", "Missing");
+            Assert.Equal(4, Failures(Play.Log(() => Play.Run("wait 1"))));
         }
         finally { server.Stop(); }
     }

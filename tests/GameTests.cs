@@ -49,6 +49,34 @@ public class GameTests
     }
 
     [Fact]
+    public void ADownloadedLineWaitsForAJsonThatComesLater()
+    {
+        // The line art is downloaded into runGameDatas; the JSON's first download fails and it is
+        // there for the retry 5 s later.
+        string dir = Application.dataPath + "/runGameDatas/";
+        File.Delete(dir + "8.png");
+        File.Delete(dir + "lateData.json");
+        var server = new GameServer(6921);
+        server.Start();
+        try
+        {
+            Play.Load("gameScene");
+            var listener = new GameObject("listener").AddComponent<Play.listener>();
+            utilsTools.onEvent(listener, "gameViewOnInitEnd");
+            var view = Play.Get<mainGameView>("Canvas/gameShowView");
+            Assert.True(view.loadGameImgId("http://127.0.0.1:6921/tempImgs/8.png", "http://127.0.0.1:1/testImg.png", "http://127.0.0.1:1/lateData.json"));
+            Play.Run("wait 1");
+            Assert.True(File.Exists(dir + "8.png"));
+            Assert.Equal(40, Texture("Canvas/gameShowView/lineImg").width);
+            Assert.Empty(listener.got);
+            File.WriteAllText(dir + "lateData.json", "{\"centers\":[{\"x\":5,\"y\":5,\"id\":0,\"gid\":0}],\"groups\":[{\"gid\":0,\"areaIds\":[0],\"RGB\":[255,0,0]}],\"width\":40,\"height\":40}");
+            Play.Run("wait 5");
+            Assert.Single(listener.got);
+        }
+        finally { server.Stop(); }
+    }
+
+    [Fact]
     public void PaletteClickHighlightsItsGroupAndFinishedColoursIgnoreClicks()
     {
         Play.Load("gameScene");

@@ -87,9 +87,16 @@ public class HallTests
         Assert.NotNull(Play.Get<Image>(cells + "auto_item_1/group1/showMax/showImg").sprite);
         Assert.NotNull(Play.Find(cells + "auto_item_2/endimg"));
 
+        // "music" holds whether music is off, here as on the settings switch.
         bool music = utilsDB.getDBBoolDataByKey("music", false);
         Play.Run("click Canvas/scenes/music");
         Assert.Equal(!music, utilsDB.getDBBoolDataByKey("music", false));
+        Assert.Equal(music, Active("Canvas/scenes/music/on"));
+        Play.Run("click Canvas/pages/home/settingBtn");
+        Assert.Equal(!music, Active("Canvas/settings/group1/music/switch/off"));
+        Play.Run("click Canvas/settings/group1/music/switch");
+        Play.Run("click Canvas/settings/back");
+        Play.Run("click Canvas/pages/home/sceneBtn");
         Assert.Equal(!music, Active("Canvas/scenes/music/on"));
 
         Play.Run("click " + cells + "auto_item_0/group2/clickArea");

@@ -57,5 +57,11 @@ public class MatrixTests
         Assert.Equal(new[] { "0,0", "1,0" }, seen.ToArray());
         Assert.Equal("b", m.Data[1, 0]);
 
+        // Reached boundary cells are reported and kept, not pushed again and again.
+        var reported = new HashSet<string>();
+        int reports = 0;
+        m.FloodFill8WithStack(0, 0, "d", "b", (x, y, v) => { Assert.True(++reports < 50); reported.Add(x + "," + y); return false; }, "|", true);
+        Assert.Equal(new[] { "d", "|", "a" }, new[] { m.Data[1, 0], m.Data[1, 1], m.Data[1, 2] });
+        Assert.Contains("1,1", reported);
     }
 }

@@ -19,7 +19,7 @@ public class SampleTests
             seen.Add(material.GetFloat("_MaxAngle"));
         }
         // Up by one a frame to the top, then down to _DeltaAngle and up again.
-        Assert.Equal(179, seen.Max());
+        Assert.Equal(180, seen.Max());
         Assert.Equal(10, seen.Min());
         Assert.True(seen[^1] > seen[^2]);
         Assert.True(seen[200] < seen[199]);

@@ -15,6 +15,8 @@ public class StoreTests
         Assert.True(utilsDB.getDBBoolDataByKey("store_bool", false));
         Assert.True(utilsDB.setDBStringDataByKey("store_str", "it's"));
         Assert.Equal("it's", utilsDB.getDBStringDataByKey("store_str", ""));
+        Assert.True(utilsDB.setDBJsonDataByKey("store_json", "{\"a\":1}"));
+        Assert.Equal("{\"a\":1}", utilsDB.getDBJsonDataByKey("store_json", "{}"));
 
         // A key read or written under another type gives the default and is left as it is.
         Assert.Equal("x", utilsDB.getDBStringDataByKey("store_int", "x"));

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading.Tasks;
 
 namespace UnityEngine
 {
@@ -18,6 +17,7 @@ namespace UnityEngine
         internal static List<Coroutine> coroutines = new List<Coroutine>();
         static Dictionary<string, Action> scenes = new Dictionary<string, Action>();
         internal static string pendingScene;
+        internal static HashSet<string> packed;
 
         public static void RegisterScene(string name, Action build) => scenes[name] = build;
 
@@ -30,9 +30,12 @@ namespace UnityEngine
 
         public static IEnumerable<GameObject> Roots => roots.ToList();
 
-        /// <summary>Replaces every object with the scene registered under name.</summary>
+        /// <summary>Replaces every object with the scene registered under name. The first load takes the
+        /// files then in Assets/Resources as the ones the build packed.</summary>
         public static void LoadScene(string name)
         {
+            string resources = Path.Combine(Application.dataPath, "Resources");
+            packed ??= Directory.Exists(resources) ? Directory.GetFiles(resources, "*", SearchOption.AllDirectories).ToHashSet() : new HashSet<string>();
             if (!scenes.TryGetValue(name, out var build)) throw new ArgumentException("no scene " + name);
             foreach (var go in roots.ToList()) Object.Destroy(go);
             coroutines.Clear();
@@ -84,14 +87,13 @@ namespace UnityEngine
             }
         }
 
-        /// <summary>Runs a coroutine up to its next wait; null and other values wait a frame.</summary>
+        /// <summary>Runs a coroutine up to its next wait; null and other values (a Task too) wait a frame.</summary>
         internal static void Step(Coroutine co)
         {
             if (co.owner.destroyed) { coroutines.Remove(co); return; }
             switch (co.waitingOn)
             {
                 case AsyncOperation op when !op.isDone: op.Wait(); break;
-                case Task task when !task.IsCompleted: task.Wait(TimeSpan.FromSeconds(30)); break;
             }
             co.waitingOn = null;
             while (co.stack.Count > 0)
@@ -116,7 +118,7 @@ namespace UnityEngine
 
     public static class Resources
     {
-        /// <summary>A prefab the host registered under path, or the texture in Assets/Resources whose path without extension is path.</summary>
+        /// <summary>A prefab the host registered under path, or the texture packed from Assets/Resources whose path without extension is path.</summary>
         public static T Load<T>(string path) where T : Object
         {
             if (EngineHost.prefabs.TryGetValue(path, out var prefab)) return prefab as T;
@@ -125,7 +127,7 @@ namespace UnityEngine
             if (!Directory.Exists(dir)) return null;
             string file = Directory.GetFiles(dir, Path.GetFileName(full) + ".*")
                 .FirstOrDefault(f => Path.GetFileNameWithoutExtension(f) == Path.GetFileName(full));
-            if (file == null) return null;
+            if (file == null || !EngineHost.packed.Contains(file)) return null;
             var texture = new Texture2D(2, 2);
             texture.LoadImage(File.ReadAllBytes(file));
             texture.name = Path.GetFileName(full);
