@@ -131,8 +131,7 @@ public class scenePageItemHandler : MonoBehaviour
         groupTransform.Find("pace").gameObject.SetActive(!isLock);
         groupTransform.Find("sceneName").gameObject.SetActive(!isLock);
 
-        // The grey frame is not reset here; setSelect, or the unfinished path of setData, rewrites
-        // the frame colour.
+        // The grey frame is not reset here; setSelect rewrites the frame colour.
         if (isLock)
         {
             groupTransform.Find("framebg").GetComponent<Image>().color = new Color(125 / 255f, 125 / 255f, 125 / 255f);
@@ -293,12 +292,11 @@ public class scenePageItemHandler : MonoBehaviour
                
                 setPace(groupTransform, jindu, max);
 
-                // Unfinished scenes hide the select mark and get a plain frame, skipping setSelect.
+                // Unfinished scenes are shown unselected, with the select mark hidden and a plain frame.
                 if (jindu != max)
                 {
                     //临时锁定
-                    groupTransform.Find("showMax/selectFlg").gameObject.SetActive(false);
-                    groupTransform.Find("framebg").GetComponent<Image>().color = new Color(255, 255, 255);
+                    setSelect(groupTransform, false);
                 }
                 else
                 {
