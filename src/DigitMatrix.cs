@@ -72,18 +72,16 @@ public class DigitMatrix<T>
     /// the same seed. Data ends as before, except that cells which already held newValue and touch
     /// the region also become oldValue.
     /// </summary>
-    public void PeekFloodFill8WithStack(short r, short c, T newValue, T oldValue, DigitMatrixSetBackT<T> backStack, T bianLun)
+    public void PeekFloodFill8WithStack(short r, short c, T newValue, T oldValue, DigitMatrixSetBackT<T> backStack, T boundary)
     {
-
-        var temsepos = new List<Tuple<short, short>>();
 
         FloodFill8WithStack(r, c, newValue, oldValue,(short x, short y, T t) => {
             return backStack(x, y, t);
-            },bianLun);
+            },boundary);
 
         FloodFill8WithStack(r, c, oldValue, newValue, (short x, short y, T t) => {
             return false;
-        }, bianLun);
+        }, boundary);
 
         return;
 
@@ -93,10 +91,10 @@ public class DigitMatrix<T>
 
     /// <summary>
     /// Eight-connected fill. A cell qualifies if it equals oldValue and not newValue, so equal
-    /// values fill nothing. With isinclude1, bianLun cells also qualify; they keep their value and
-    /// are reported but never pushed, so the fill does not spread through them.
+    /// values fill nothing. With includeBoundary, boundary cells also qualify; they keep their
+    /// value and are reported but never pushed, so the fill does not spread through them.
     /// </summary>
-    public void FloodFill8WithStack(short r, short c, T newValue, T oldValue, DigitMatrixSetBackT<T> backStack, T bianLun, bool isinclude1 = false)
+    public void FloodFill8WithStack(short r, short c, T newValue, T oldValue, DigitMatrixSetBackT<T> backStack, T boundary, bool includeBoundary = false)
     {
         Stack<short> stackRow = new Stack<short>();
         Stack<short> stackColumn = new Stack<short>();
@@ -109,11 +107,11 @@ public class DigitMatrix<T>
             if (r1 >= 0 && r1 < RowCount && c1 >= 0 && c1 < ColumnCount)
             {
                 var old = Data[r1, c1];
-                var is_bouyandeLun = isEqualItem(old, bianLun);
+                var isBoundary = isEqualItem(old, boundary);
                 //定义一个结束条件边界，这一次不强制填充匹配的值作为边界，
-                if ((isEqualItem(old, oldValue) && !isEqualItem(old, newValue)) || (isinclude1 & is_bouyandeLun))
+                if ((isEqualItem(old, oldValue) && !isEqualItem(old, newValue)) || (includeBoundary & isBoundary))
                 {
-                    if (!is_bouyandeLun)
+                    if (!isBoundary)
                     {
                         Data[r1, c1] = newValue;
 
@@ -257,28 +255,26 @@ public class DigitMatrixShort
     }
 
     /// <summary>
-    /// Same two-pass peek as the generic matrix, with bianLun defaulting to -1.
+    /// Same two-pass peek as the generic matrix, with boundary defaulting to -1.
     /// </summary>
     public void PeekFloodFill8WithStack(short r, short c, short newValue, short oldValue, DigitMatrixSetBack backStack,
-         short bianLun = -1)
+         short boundary = -1)
     {
-
-        var temsepos = new List<Tuple<short, short>>();
 
         FloodFill8WithStack(r, c, newValue, oldValue, (short x, short y, short t) => {
             return backStack(x, y, t);
-        }, bianLun);
+        }, boundary);
 
         FloodFill8WithStack(r, c, oldValue, newValue, (short x, short y, short t) => {
             return false;
-        }, bianLun);
+        }, boundary);
 
         return;
 
 
     }
 
-    public void FloodFill8WithStack(short r, short c, short newValue, short oldValue, DigitMatrixSetBack backStack, short bianLun = -1, bool isinclude1 = false)
+    public void FloodFill8WithStack(short r, short c, short newValue, short oldValue, DigitMatrixSetBack backStack, short boundary = -1, bool includeBoundary = false)
     {
 
         Stack<short> stackRow = new Stack<short>();
@@ -290,16 +286,16 @@ public class DigitMatrixShort
             {
                 var old = Data[r1, c1];
 
-                // bianLun only matters when isinclude1 is true.
-                var is_bouyandeLun = old == bianLun;
+                // boundary only matters when includeBoundary is true.
+                var isBoundary = old == boundary;
 
                 //定义一个结束条件边界，这一次不强制填充匹配的值作为边界，
-                if ((old == oldValue && old != newValue) || (isinclude1 & is_bouyandeLun))
+                if ((old == oldValue && old != newValue) || (includeBoundary & isBoundary))
                 {
 
-                    // Unlike the generic version, boundary cells are reported but never pushed, so
+                    // As in the generic version, boundary cells are reported but never pushed, so
                     // the fill does not spread through them.
-                    if (!is_bouyandeLun)
+                    if (!isBoundary)
                     {
                         Data[r1, c1] = newValue;
 
