@@ -12,7 +12,6 @@ public class TitleLayoutBehaviourScript : MonoBehaviour {
 		GameObject perfab = Resources.Load<GameObject>(perfabPath);
 		HorizontalLayoutGroup horizontalLayoutGroup = content.GetComponent<HorizontalLayoutGroup>();
 		RectTransform rectTransform = content.GetComponent<RectTransform>();
-		var count = data.Length;
 		float totalSpacing = 0f;
 		if(data.Length > 1){
 			totalSpacing = horizontalLayoutGroup.spacing * (data.Length - 1);
@@ -25,7 +24,7 @@ public class TitleLayoutBehaviourScript : MonoBehaviour {
 		if (height < totalRecttransform.sizeDelta.x) { 
 			height = totalRecttransform.sizeDelta.x;
 		}
-		rectTransform.sizeDelta = new Vector2(height *1f, rectTransform.sizeDelta.y);
+		rectTransform.sizeDelta = new Vector2(height, rectTransform.sizeDelta.y);
 
 		for ( int i = 0; i < data.Length; i++){
 			string nameStr = string.Format("auto_title_{0}", i);

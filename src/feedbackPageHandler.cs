@@ -26,7 +26,7 @@ public class feedbackPageHandler : MonoBehaviour, IEventHandler
     // Update is called once per frame
     protected void Update()
     {
-        Button button = transform.Find("submit").GetComponent<Button>() as Button;
+        Button button = transform.Find("submit").GetComponent<Button>();
         button.interactable = false;
         if(getSelectTopic() < 0) return;
         if(desvalue.Equals("")) return;
@@ -65,7 +65,7 @@ public class feedbackPageHandler : MonoBehaviour, IEventHandler
     public void onDescTextChange(string text)
     {
         var transtext = transform.Find("description/charsize");
-        Text charsize = transtext.GetComponent<Text>() as Text;
+        Text charsize = transtext.GetComponent<Text>();
 
         charsize.text = (1000 - text.Length) + "/1000";
         desvalue=text;
@@ -76,7 +76,7 @@ public class feedbackPageHandler : MonoBehaviour, IEventHandler
     {
         desvalue=text;
         var transtext = transform.Find("description/charsize");
-        Text charsize = transtext.GetComponent<Text>() as Text;
+        Text charsize = transtext.GetComponent<Text>();
         
         charsize.text = (1000 - text.Length) + "/1000";
     }

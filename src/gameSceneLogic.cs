@@ -49,7 +49,7 @@ public class gameSceneLogic : MonoBehaviour,IEventHandler
         if (lvbType == ListViewBackTypeEnum.init || ListViewBackTypeEnum.update == lvbType)
         {
 
-            colorItem colorItem = gobject.GetComponent<colorItem>() as colorItem;
+            colorItem colorItem = gobject.GetComponent<colorItem>();
             bool isSelect = idx == nowSelectGroupId;
             colorItem.IsSelect = isSelect;
 
@@ -118,7 +118,7 @@ public class gameSceneLogic : MonoBehaviour,IEventHandler
                 if (lvbType == ListViewBackTypeEnum.init || ListViewBackTypeEnum.update == lvbType)
                 {
 
-                    colorItem colorItem = gobject.GetComponent<colorItem>() as colorItem;
+                    colorItem colorItem = gobject.GetComponent<colorItem>();
                     bool isSelect = idx == nowSelectGroupId;
                     colorItem.IsSelect = isSelect;
 
@@ -133,7 +133,7 @@ public class gameSceneLogic : MonoBehaviour,IEventHandler
                     colorItem.IdName = (idx + 1).ToString();
                     colorItem.index = idx;
                     float temp = idx;
-                    colorItem.UseColor = new Color(temp * 10 / 255, 0.5f, (22 - temp) * 10 / 255, 1); ;
+                    colorItem.UseColor = new Color(temp * 10 / 255, 0.5f, (22 - temp) * 10 / 255, 1);
                     colorItem.NowProgress = (idx < 4 ? 0 : (idx < 15 ? idx / 13f : 1));
 
                 }

@@ -71,7 +71,6 @@ public class imageItem : MonoBehaviour
         else
         {
             img_flg.gameObject.SetActive(false);
-            string[] tags = data.tags.Split(",");
             string textFlgData = getTextFlgData();
             img_text_flg.text = textFlgData;
         }

@@ -19,7 +19,6 @@ public class labelItem : MonoBehaviour
             this.__title = value;
             GameObject titleObj = transform.Find("title").gameObject;
             titleObj.GetComponent<TextMeshProUGUI>().text = this.__title;
-            float height = titleObj.GetComponent<RectTransform>().sizeDelta.x;
         }
         get
         {

@@ -413,7 +413,7 @@ public class mainGameView :  MonoBehaviour
             short value2b = digitMatrix.Data[x, y];
             // Floods the region back to -2 and makes the matching line-art pixels transparent.
             // After every reveal it rewrites a 200x200 progress thumbnail.
-            digitMatrix.FloodFill8WithStack(x, y, ((short)(-2)),
+            digitMatrix.FloodFill8WithStack(x, y, -2,
     value2b,
     delegate (short x1, short y1, short v)
     {
@@ -484,7 +484,7 @@ public class mainGameView :  MonoBehaviour
                // Uses the Peek variant with -5 so that the cells' region values can be read again
                // on a later switch.
                digitMatrix.PeekFloodFill8WithStack(s_x, s_y,
-                        ((short)-5), v, onFillFor8);
+                        -5, v, onFillFor8);
     return;
         });
 

@@ -219,9 +219,8 @@ public partial class nodeNetProxy:MonoBehaviour
         else
         {
             Debug.Log("下载完成");
-            DownloadHandler temph = handle;
             string path = (string)item.data["path"];
-            File.WriteAllBytes(path, temph.data);
+            File.WriteAllBytes(path, handle.data);
             StreamReader sr = File.OpenText(path);
             string temp = sr.ReadToEnd();
             sr.Close();
@@ -250,9 +249,8 @@ public partial class nodeNetProxy:MonoBehaviour
         else
         {
             Debug.Log("下载完成");
-            DownloadHandler temph = handle;
             string path = (string)item.data["path"];
-            File.WriteAllBytes(path, temph.data);
+            File.WriteAllBytes(path, handle.data);
 
             // Resources holds only what the build packed, so the texture is made from the bytes.
             item.back("", url, true, DownloadHandlerTexture.GetContent(request));

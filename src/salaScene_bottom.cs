@@ -52,7 +52,7 @@ public class salaScene_bottom : MonoBehaviour
 
                 Transform gobjectItem = gameObject.transform.GetChild(i);
                 list[0] = gobjectItem.name;
-                Button button11Button = gobjectItem.GetComponent<Button>() as Button;
+                Button button11Button = gobjectItem.GetComponent<Button>();
                 Button.ButtonClickedEvent onButton11OnClick = new Button.ButtonClickedEvent();
                 utilsTools.setUserData(gobjectItem.gameObject, "zhang", i);
                 utilsTools.sendEventObjects("switchPage", list); //发送事件

@@ -8,11 +8,10 @@ public class salaScene_labels : gridView, IEventHandler {
     int nowselect = 0;
     List<string> alldata;
     public salaScene_labels(){
-        List<string> a1 = new List<string>() {
+        alldata = new List<string>() {
             {"All"},
             {"Hot"},
         };
-        alldata = a1;
     }
     void IEventHandler.onEventHandler(string eventName, List<Object> uobjects, List<object> objects) {
         if (eventName == "switchImageLabel") {

@@ -17,7 +17,7 @@ public class scenePageItemHandler : MonoBehaviour
         set
         {
             __title = value;
-            ((TextMeshProUGUI)transform.Find("title").GetComponent<TextMeshProUGUI>()).text = "<i>" + __title + "</i>";
+            transform.Find("title").GetComponent<TextMeshProUGUI>().text = "<i>" + __title + "</i>";
         }
 
         get { return __title;}

@@ -41,9 +41,8 @@ public class testBehaviourScript : MonoBehaviour {
 
 	}
 	public void onTouchClick() {
-		nowPosition = Input.mousePosition; ;
+		nowPosition = Input.mousePosition;
 		Debug.Log(nowPosition);
-		Image image = GetComponent<Image>();
 		int x = (int)Math.Ceiling(nowPosition.x);
 		int y = (int)Math.Ceiling(nowPosition.y);
 		Debug.Log(nowFileTexture.GetPixel(x, y));

@@ -254,9 +254,7 @@ public class utilsTools
             return false;
         }
 
-        object valueis = currentData[lastKey];
-        
-        value = (T)valueis;
+        value = (T)currentData[lastKey];
         return true;
     }
     /**
@@ -375,7 +373,7 @@ public class utilsTools
         {
             for (int j = 0; j < result.width; ++j)
             {
-                Color newColor = source.GetPixelBilinear((float)j / (float)result.width, (float)i / (float)result.height);
+                Color newColor = source.GetPixelBilinear((float)j / result.width, (float)i / result.height);
                 result.SetPixel(j, i, newColor);
             }
         }
