@@ -16,27 +16,27 @@ public class ScanAnim : MonoBehaviour
         // .material gives this renderer its own material instance, so other objects sharing the
         // asset are not animated.
         myMat = GetComponent<MeshRenderer>().material;
-        float firstScanSpeed = myMat.GetFloat("_DeltaAngle");
-        myMat.SetFloat("_MaxAngle", firstScanSpeed);
+        float startAngle = myMat.GetFloat("_DeltaAngle");
+        myMat.SetFloat("_MaxAngle", startAngle);
 
     }
 
     // Update is called once per frame
     void Update()
     {
-        float currentScanspeed = myMat.GetFloat("_MaxAngle");
-        if (currentScanspeed < 180 && flag == false)
+        float currentAngle = myMat.GetFloat("_MaxAngle");
+        if (currentAngle < 180 && flag == false)
         {
-            myMat.SetFloat("_MaxAngle", currentScanspeed + scanSpeed);
-            if (currentScanspeed + scanSpeed >= 180)
+            myMat.SetFloat("_MaxAngle", currentAngle + scanSpeed);
+            if (currentAngle + scanSpeed >= 180)
             {
                 flag = !flag;
             }
         }
-        else if (currentScanspeed > 0 && flag == true)
+        else if (currentAngle > 0 && flag == true)
         {
-            myMat.SetFloat("_MaxAngle", currentScanspeed - scanSpeed);
-            if (currentScanspeed -scanSpeed <= myMat.GetFloat("_DeltaAngle"))
+            myMat.SetFloat("_MaxAngle", currentAngle - scanSpeed);
+            if (currentAngle -scanSpeed <= myMat.GetFloat("_DeltaAngle"))
             {
                 flag = !flag;
             }

@@ -18,13 +18,13 @@ public class TitleLayoutBehaviourScript : MonoBehaviour {
 		}
 
 		//计算长度
-		float height = totalSpacing +  data.Length * (perfab.transform.GetComponent<RectTransform>().sizeDelta.x) + horizontalLayoutGroup.padding.left + horizontalLayoutGroup.padding.right;
+		float width = totalSpacing +  data.Length * (perfab.transform.GetComponent<RectTransform>().sizeDelta.x) + horizontalLayoutGroup.padding.left + horizontalLayoutGroup.padding.right;
 
 		RectTransform totalRecttransform = base.GetComponent<RectTransform>();
-		if (height < totalRecttransform.sizeDelta.x) { 
-			height = totalRecttransform.sizeDelta.x;
+		if (width < totalRecttransform.sizeDelta.x) { 
+			width = totalRecttransform.sizeDelta.x;
 		}
-		rectTransform.sizeDelta = new Vector2(height, rectTransform.sizeDelta.y);
+		rectTransform.sizeDelta = new Vector2(width, rectTransform.sizeDelta.y);
 
 		for ( int i = 0; i < data.Length; i++){
 			string nameStr = string.Format("auto_title_{0}", i);

@@ -51,14 +51,14 @@ public class colorItem : MonoBehaviour
                 value = 1;
             }
             nowProgress = value;
-            bool isFInish = isFinish();
+            bool finished = isFinish();
             Transform minBar = transform.Find("minBar");
-            minBar.GetComponent<Image>().fillAmount = isFInish?1: 1 - nowProgress;
-            transform.Find("idname").gameObject.SetActive(!isFInish);
-            transform.Find("lowBar").gameObject.SetActive(!isFInish);
+            minBar.GetComponent<Image>().fillAmount = finished?1: 1 - nowProgress;
+            transform.Find("idname").gameObject.SetActive(!finished);
+            transform.Find("lowBar").gameObject.SetActive(!finished);
             Transform finish = transform.Find("finish");
-            finish.gameObject.SetActive(isFInish);
-            if (isFInish)
+            finish.gameObject.SetActive(finished);
+            if (finished)
             {
                 minBar.gameObject.SetActive(true);
                 minBar.GetComponent<Image>().color = useColor;
@@ -137,9 +137,9 @@ public class colorItem : MonoBehaviour
     public void onClickAreaGroup()
     {
         if(!isSelect && !isFinish()) {
-            List<System.Object> data0 = new List<System.Object>();
-            data0.Add(index);
-            utilsTools.sendEventObjects("switchGameAreaGroupId", data0);
+            List<System.Object> data = new List<System.Object>();
+            data.Add(index);
+            utilsTools.sendEventObjects("switchGameAreaGroupId", data);
         }
     }
 }

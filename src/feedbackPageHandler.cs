@@ -14,9 +14,9 @@ public class feedbackPageHandler : MonoBehaviour, IEventHandler
     {
         utilsTools.onEvent(this, "onFeedBackPageShow");
         utilsTools.HideView(gameObject);
-        var inputfield1 = transform.Find("description/inputdata").GetComponent<TMP_InputField>();
-        inputfield1.onValueChanged.AddListener(onDescTextChange);
-        inputfield1.onEndEdit.AddListener(onDescTextEnd);
+        var descinput = transform.Find("description/inputdata").GetComponent<TMP_InputField>();
+        descinput.onValueChanged.AddListener(onDescTextChange);
+        descinput.onEndEdit.AddListener(onDescTextEnd);
         
         var mailboxinput = transform.Find("contactInfo/inputdata").GetComponent<TMP_InputField>();
         mailboxinput.onValueChanged.AddListener(onMailBoxTextChange);

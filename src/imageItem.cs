@@ -24,10 +24,10 @@ public class imageItem : MonoBehaviour
     {
         if (this.netImageIsOk)
         {
-            List<UnityEngine.Object> data0 = new List<UnityEngine.Object>();
+            List<UnityEngine.Object> data = new List<UnityEngine.Object>();
             Image img = transform.Find("img").GetComponent<Image>();
-            data0.Add(img);
-            utilsTools.sendEventUObjects("selectImageItem", data0, null);
+            data.Add(img);
+            utilsTools.sendEventUObjects("selectImageItem", data, null);
 
         }
         else

@@ -37,7 +37,7 @@ public class labelItem : MonoBehaviour
     }
 
     private System.Random random = new System.Random();
-    private string radomstrsbyling(String chars, Int32 length)
+    private string randomString(String chars, Int32 length)
     {
         return new string(Enumerable.Repeat(chars, length).Select(s => s[random.Next(chars.Length)]).ToArray());
     }

@@ -98,29 +98,28 @@ public class mainGameView :  MonoBehaviour
             {
 
                 int startX = (int)datas[0];
-                int startY = (int)datas[1];
-                int startXend = (int)datas[2];
-                print("执行分组任务列表 typeid 1 " + (startX + startY));
+                int columnCount = (int)datas[1];
+                int rowCount = (int)datas[2];
+                print("执行分组任务列表 typeid 1 " + (startX + columnCount));
 
-                // The second parameter is a column count, not a y coordinate. This task covers
-                // columns startX to startX+startY-1 across every row.
-                for (int by = startX; by < startX+ startY; by++)
+                // This task covers columns startX to startX+columnCount-1 across every row.
+                for (int x = startX; x < startX+ columnCount; x++)
                 {
                     
-                    for (int cx = 0; cx < startXend; cx++)
+                    for (int y = 0; y < rowCount; y++)
                     {
-                        Color getPixel = lineTexture2d.GetPixel(by, cx);
-                        if (getPixel.a == 0f)
+                        Color pixel = lineTexture2d.GetPixel(x, y);
+                        if (pixel.a == 0f)
                         {
-                            digitMatrix.Data[by, cx] = -2;  //如果是透明，则代表锯齿的边缘，设置为-2.重启填充的时候会自动填充
+                            digitMatrix.Data[x, y] = -2;  //如果是透明，则代表锯齿的边缘，设置为-2.重启填充的时候会自动填充
                         }
-                        else if (getPixel.r >= 0.97 && getPixel.g >= 0.97 && getPixel.b >= 0.97)
+                        else if (pixel.r >= 0.97 && pixel.g >= 0.97 && pixel.b >= 0.97)
                         {
-                            digitMatrix.Data[by, cx] = 0;
+                            digitMatrix.Data[x, y] = 0;
                         }
                         else
                         {
-                            digitMatrix.Data[by, cx] = -1;
+                            digitMatrix.Data[x, y] = -1;
                         }
                     }
                 }
@@ -128,7 +127,7 @@ public class mainGameView :  MonoBehaviour
                 // Only the slice that reaches the right edge starts the flood step. This relies on
                 // the tasks running in the order they were queued, so that every earlier column is
                 // already classified.
-                if (startX + startY >= lineTexture2d.width - 1)
+                if (startX + columnCount >= lineTexture2d.width - 1)
                 {
                     // The flood step reads gameidJsondata, so while the region JSON is not loaded
                     // yet the last slice is queued again.
@@ -166,74 +165,73 @@ public class mainGameView :  MonoBehaviour
             int lineHeight = lineTexture2d.height;
 
 
-            int z22 = 200;
+            int sliceWidth = 200;
 
             // Example with width 450: the first slice covers 0 to 199. At a=200 we have
             // 200+400>450, so the last slice widens to 250 columns and covers 200 to 449. The
             // right-edge check is then true for that final slice.
-            for (int a = 0; a < lineWidth; a+=z22)
+            for (int a = 0; a < lineWidth; a+=sliceWidth)
             {
-               object[] list3 = new object[3] { a, z22, lineHeight };
+               object[] slice = new object[3] { a, sliceWidth, lineHeight };
                // Merges a short remainder into the last slice so that no slice is narrower than
                // 200, except when the whole width is smaller.
-               if (a + z22 + z22 > lineWidth) {
-                    list3[1] =  lineWidth - a ;
-                    taskManages.addTask(this, setDM, list3);
+               if (a + sliceWidth + sliceWidth > lineWidth) {
+                    slice[1] =  lineWidth - a ;
+                    taskManages.addTask(this, setDM, slice);
                     break;
                }
-               taskManages.addTask(this, setDM, list3);
+               taskManages.addTask(this, setDM, slice);
             }
         }
         else if (typeId == 4)
         {
             TaskManages taskManages = TaskManages.getInstance();
-            TaskItemBack sethome = new TaskItemBack(delegate (object[] listparam)
+            TaskItemBack clearAlpha = new TaskItemBack(delegate (object[] listparam)
             {
 
                 int startX = (int)listparam[0];
-                int startY = (int)listparam[1];
-                 int  outX = (int)listparam[2];
-                int startXend = (int)listparam[3];
+                int columnCount = (int)listparam[1];
+                int rowCount = (int)listparam[3];
                
-                print("执行分组任务列表 typeid 4 " + (startX + startY));
+                print("执行分组任务列表 typeid 4 " + (startX + columnCount));
 
                 Color asColor = Color.white;
-                for (int by = startX; by < startX + startY; by++)
+                for (int x = startX; x < startX + columnCount; x++)
                 {
-                    for (int cx = 0; cx < startXend; cx++)
+                    for (int y = 0; y < rowCount; y++)
                     {
-                        asColor = lowImgTexture2d.GetPixel(by, cx);
+                        asColor = lowImgTexture2d.GetPixel(x, y);
                         // Makes every overlay pixel fully transparent while keeping its colour.
                         // The group highlight later raises alpha only for the selected regions.
                         asColor.a = 0;
-                        lowImgTexture2d.SetPixel(by, cx, asColor);
+                        lowImgTexture2d.SetPixel(x, y, asColor);
                     }
                 }
 
-                if (startX + startY >= lowImgTexture2d.width - 1)
+                if (startX + columnCount >= lowImgTexture2d.width - 1)
                 {
                     onInitDigitMatrix("select");
                 }
                 return;
             });
 
-            int z22 = 200;
+            int sliceWidth = 200;
 
-            for (int a = 0; a < lowImgTexture2d.width; a += z22)
+            for (int a = 0; a < lowImgTexture2d.width; a += sliceWidth)
             {
                 // The third value is unused by the task. The fourth is the row count.
-                object[] list3 = new object[4] { a, z22, lowImgTexture2d.width, lowImgTexture2d.height };
-                if (a + z22 + z22 > lowImgTexture2d.width)
+                object[] slice = new object[4] { a, sliceWidth, lowImgTexture2d.width, lowImgTexture2d.height };
+                if (a + sliceWidth + sliceWidth > lowImgTexture2d.width)
                 {
-                    list3[1] = lowImgTexture2d.width  - a;
-                    taskManages.addTask(this, sethome, list3);
+                    slice[1] = lowImgTexture2d.width  - a;
+                    taskManages.addTask(this, clearAlpha, slice);
                     break;
                 }
-                taskManages.addTask(this, sethome, list3);
+                taskManages.addTask(this, clearAlpha, slice);
             }
         }
     }
-    string progresName = "";
+    string progressName = "";
     public void loadFileInfo(string url, string localpath, int typeId)
     {
         if (typeId == 1 || typeId == 2)
@@ -265,8 +263,8 @@ public class mainGameView :  MonoBehaviour
                 //服务器没有颜色的时候，创建一个颜色的数据
                 if(lowImg != null && typeId ==2)
                 {
-                    string pathPath = Application.dataPath + "/runGameDatas";
-                    string localEmptyColorfile = pathPath+"/"+ texture2D.width+ "X"+ texture2D.height +".png";
+                    string folder = Application.dataPath + "/runGameDatas";
+                    string localEmptyColorfile = folder+"/"+ texture2D.width+ "X"+ texture2D.height +".png";
                     if (!System.IO.File.Exists(localEmptyColorfile))
                     {
                         Texture2D lowgameImageTexture2d =   new Texture2D(texture2D.width, texture2D.height, TextureFormat.RGB24, false);
@@ -350,13 +348,13 @@ public class mainGameView :  MonoBehaviour
 
         // The progress folder name comes from the JSON file name, so progress is stored separately
         // for each picture.
-        progresName = utilsTools.EncryptString(jsonDataName);
-        string savePrgoesName = Application.dataPath + "/runGameDatas" + "/" + progresName;
+        progressName = utilsTools.EncryptString(jsonDataName);
+        string progressFolder = Application.dataPath + "/runGameDatas" + "/" + progressName;
 
         lineImgName = Application.dataPath + "/runGameDatas/"  + lineImgName + ".png";
 
         nowMaxPageId = 0;
-        if (!System.IO.Directory.Exists(savePrgoesName)) System.IO.Directory.CreateDirectory(savePrgoesName);
+        if (!System.IO.Directory.Exists(progressFolder)) System.IO.Directory.CreateDirectory(progressFolder);
 
         // The JSON is requested first because the line-image flood needs its centres; the last
         // line slice waits for it if it comes later.
@@ -410,11 +408,11 @@ public class mainGameView :  MonoBehaviour
             short y = areaCenter.y;
              
 
-            short value2b = digitMatrix.Data[x, y];
+            short regionValue = digitMatrix.Data[x, y];
             // Floods the region back to -2 and makes the matching line-art pixels transparent.
             // After every reveal it rewrites a 200x200 progress thumbnail.
             digitMatrix.FloodFill8WithStack(x, y, -2,
-    value2b,
+    regionValue,
     delegate (short x1, short y1, short v)
     {
         clearColor = lineTexture2d.GetPixel(x1, y1);
@@ -424,9 +422,9 @@ public class mainGameView :  MonoBehaviour
     }, -1, true
     );
             lineTexture2d.Apply();
-            string testPng = Application.dataPath + "/runGameDatas/" + progresName + "/run_suolue_line.png";
+            string thumbnailPng = Application.dataPath + "/runGameDatas/" + progressName + "/run_suolue_line.png";
             nowMaxPageId+=1;
-            utilsTools.saveByteToPath(utilsTools.ScaleTexture(lineTexture2d, 200,200).EncodeToPNG(), testPng);
+            utilsTools.saveByteToPath(utilsTools.ScaleTexture(lineTexture2d, 200,200).EncodeToPNG(), thumbnailPng);
             
             if(onAreaHandler != null) onAreaHandler(areaCenter.id,true);
      return;
@@ -462,7 +460,7 @@ public class mainGameView :  MonoBehaviour
 
         lowImg.SetActive(true);
 
-        TaskItemBack showModel1Task = new TaskItemBack(delegate (object[] param)
+        TaskItemBack highlightTask = new TaskItemBack(delegate (object[] param)
         {
             short s_x = (short)param[0];
             short s_y = (short)param[1];
@@ -500,7 +498,7 @@ public class mainGameView :  MonoBehaviour
                 // to flood.
                 if (digitMatrix.Data[center.x, center.y] == -2) continue;
                 object[] paramlist = new object[4] { center.x, center.y, true, groupItemList[a] };
-                taskManages.addTask(this, showModel1Task, paramlist);
+                taskManages.addTask(this, highlightTask, paramlist);
             }
         }
 
@@ -511,7 +509,7 @@ public class mainGameView :  MonoBehaviour
             gameAreaItem center = gameidJsondata.centers[groupItemList[a]];
             if (digitMatrix.Data[center.x, center.y] == -2) continue;
             object[] paramlist = new object[4] { center.x, center.y, false, groupItemList[a] };
-            taskManages.addTask(this, showModel1Task, paramlist);
+            taskManages.addTask(this, highlightTask, paramlist);
         }
 
         // Queued last so that Apply runs once, after all the pixel edits from both groups.

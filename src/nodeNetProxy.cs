@@ -37,7 +37,7 @@ public partial class nodeNetProxy:MonoBehaviour
     {
         // Items that are sent, or that return anything other than 1, are gathered here and removed
         // after the loop, because a list cannot be changed while a foreach is running over it.
-        List<nodeNetProxyItem> copys = new List<nodeNetProxyItem>();
+        List<nodeNetProxyItem> finished = new List<nodeNetProxyItem>();
         foreach (var item in queues)
         {
             item.faileInterval -= 1;
@@ -53,19 +53,19 @@ public partial class nodeNetProxy:MonoBehaviour
                 {
                     // A type-2 item is always removed after its coroutine starts. Any retry is up
                     // to the callback.
-                    StartCoroutine(DonLoadImage(item));
+                    StartCoroutine(DownloadImage(item));
                     isOk =0;
                 }
                 if (isOk != 1)
                 {
-                    copys.Add(item);
+                    finished.Add(item);
                 }
             }
         }
 
         
-        if (copys.Count > 0) {
-            foreach(var item in copys)
+        if (finished.Count > 0) {
+            foreach(var item in finished)
             {
                 queues.Remove(item);
             }
@@ -75,23 +75,23 @@ public partial class nodeNetProxy:MonoBehaviour
     public  void GET(string url,Dictionary<string,System.Object> param,bool isText,onUrlBackHandler back)
     {
     
-        string index =url;
+        string fullUrl =url;
         if (param != null)
         {
             //静态参数的拼接
-            index += "?";
-            string color = "";
+            fullUrl += "?";
+            string query = "";
             foreach (var paramItem in param)
             {
                 // A null value gives "key=". The final "&" is trimmed below.
-                color += paramItem.Key + "=" + System.Uri.EscapeDataString(paramItem.Value?.ToString() ?? "") + "&";
+                query += paramItem.Key + "=" + System.Uri.EscapeDataString(paramItem.Value?.ToString() ?? "") + "&";
             }
-            index += color;
-            index = index.Substring(0, index.Length - 1);
+            fullUrl += query;
+            fullUrl = fullUrl.Substring(0, fullUrl.Length - 1);
         }
 
         nodeNetProxyItem queueItem = new nodeNetProxyItem();
-        queueItem.url = index;
+        queueItem.url = fullUrl;
         queueItem.back = back;
         queueItem.Type = 0;
         queueItem.isText = isText;
@@ -153,7 +153,7 @@ public partial class nodeNetProxy:MonoBehaviour
                 { "path",pathstr}
             };
             // Text downloads start right away instead of going through the Update queue.
-            StartCoroutine(DonLoadText(queueItem));
+            StartCoroutine(DownloadText(queueItem));
         }
     }
 
@@ -195,7 +195,7 @@ public partial class nodeNetProxy:MonoBehaviour
             queues.Add(queueItem);
         }
     }
-    private IEnumerator DonLoadText(nodeNetProxyItem item)
+    private IEnumerator DownloadText(nodeNetProxyItem item)
     {
         string url = item.url;
         // A texture request is used for text too. The raw bytes are written to disk and then read
@@ -228,7 +228,7 @@ public partial class nodeNetProxy:MonoBehaviour
         }
         yield return null;
     }
-    private IEnumerator DonLoadImage(nodeNetProxyItem item)
+    private IEnumerator DownloadImage(nodeNetProxyItem item)
     {
         string url = item.url;
         using UnityWebRequest request = UnityWebRequestTexture.GetTexture(url);

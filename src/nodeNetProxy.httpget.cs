@@ -9,11 +9,11 @@ public partial class nodeNetProxy
     /// </summary>
     int httpget(nodeNetProxyItem item)
     {
-        StartCoroutine(DonLoadGet(item));
+        StartCoroutine(DownloadGet(item));
         return 0;
     }
 
-    IEnumerator DonLoadGet(nodeNetProxyItem item)
+    IEnumerator DownloadGet(nodeNetProxyItem item)
     {
         using UnityWebRequest request = UnityWebRequest.Get(item.url);
         yield return request.SendWebRequest();

@@ -13,25 +13,25 @@ public class salaScene_bottom : MonoBehaviour
         {
             if (value >= 0 && value < gameObject.transform.childCount)
             {
-                List<object> list2 = new List<object>();
-                list2.Add("");
-                list2.Add(false);
+                List<object> list = new List<object>();
+                list.Add("");
+                list.Add(false);
                 if (oldIdx >= 0)
                 {
-                    list2[0] = transform.GetChild(OldIdx).name;
+                    list[0] = transform.GetChild(OldIdx).name;
 
                     gameObject.transform.GetChild(oldIdx).gameObject.GetComponent<Button>().interactable = true;
-                    utilsTools.sendEventObjects("switchPage", list2); //发送事件
+                    utilsTools.sendEventObjects("switchPage", list); //发送事件
                 }
 
 
                 oldIdx = value;
-                list2[0] = transform.GetChild(OldIdx).name;
-                list2[1] = true;
+                list[0] = transform.GetChild(OldIdx).name;
+                list[1] = true;
 
                 gameObject.transform.GetChild(oldIdx).gameObject.GetComponent<Button>().interactable = false;
 
-                utilsTools.sendEventObjects("switchPage", list2); //发送事件
+                utilsTools.sendEventObjects("switchPage", list); //发送事件
 
             }
         }
@@ -52,11 +52,11 @@ public class salaScene_bottom : MonoBehaviour
 
                 Transform gobjectItem = gameObject.transform.GetChild(i);
                 list[0] = gobjectItem.name;
-                Button button11Button = gobjectItem.GetComponent<Button>();
-                Button.ButtonClickedEvent onButton11OnClick = new Button.ButtonClickedEvent();
+                Button button = gobjectItem.GetComponent<Button>();
+                Button.ButtonClickedEvent onClick = new Button.ButtonClickedEvent();
                 utilsTools.setUserData(gobjectItem.gameObject, "zhang", i);
                 utilsTools.sendEventObjects("switchPage", list); //发送事件
-                onButton11OnClick.AddListener(() =>
+                onClick.AddListener(() =>
                 {
                     object index = -1;
                     if (utilsTools.getUserData<int>(gobjectItem.gameObject, "zhang", out index, 100000))
@@ -65,7 +65,7 @@ public class salaScene_bottom : MonoBehaviour
                     }
 
                 });
-                button11Button.onClick = onButton11OnClick;
+                button.onClick = onClick;
             }
             OldIdx = 0;
             return false;

@@ -17,11 +17,11 @@ public class salaScene_labels : gridView, IEventHandler {
         if (eventName == "switchImageLabel") {
             string name = objects[0] as string;
             // The position in alldata is also the grid cell id.
-            int oldx =  alldata.IndexOf(name);
+            int newIdx =  alldata.IndexOf(name);
             // The old cell is deselected before the new one is marked, then nowselect moves.
             getObjectById(nowselect).GetComponent<labelItem>().select = false;
-            getObjectById(oldx).GetComponent<labelItem>().select = true;
-            nowselect = oldx;
+            getObjectById(newIdx).GetComponent<labelItem>().select = true;
+            nowselect = newIdx;
             List<object> list = new List<object>();
             list.Add(name);
             utilsTools.sendEventObjects("setImageViewLable", list);

@@ -52,9 +52,9 @@ public class scenePagesHandler : MonoBehaviour , IEventHandler
 
     public void onMusicClickHandler() {
         // The stored value is toggled, not the on-screen state, then written back.
-        bool ts = !getDBBoolDataByKey("music");
-        updateMusicState(!ts);
-        setDBBoolDataByKey("music", ts);
+        bool musicOff = !getDBBoolDataByKey("music");
+        updateMusicState(!musicOff);
+        setDBBoolDataByKey("music", musicOff);
     }
     bool getDBBoolDataByKey(string key) {
         return utilsDB.getDBBoolDataByKey(key, false);
