@@ -40,13 +40,13 @@ public class gameSelectAreaHandler : MonoBehaviour, IEventHandler {
 
     public void onClick() {
         Debug.Log("点击按钮未知");
-        GameObject tsobj = EventSystem.current.currentSelectedGameObject;
+        GameObject clicked = EventSystem.current.currentSelectedGameObject;
         
         // Clicking the current choice again changes nothing.
-        if (nowGameObje.Equals(tsobj)) return;
+        if (nowGameObje.Equals(clicked)) return;
 
         int size = content.transform.childCount;
-        nowGameObje = tsobj;
+        nowGameObje = clicked;
         for (int i = 0; i < size; i++) {
             Button btn = content.transform.GetChild(i).GetComponent<Button>();
             // Every button is re-enabled first, so only the new choice ends up disabled.

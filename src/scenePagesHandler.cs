@@ -90,8 +90,8 @@ public class scenePagesHandler : MonoBehaviour , IEventHandler
                 utilsTools.showTotal("Color to unlock the scene", 5).show();
             } else {
                 switchSceneHandler switchhandler = transform.Find("switchScene").GetComponent<switchSceneHandler>();
-                GameObject gameObject = uobjects[1] as GameObject;
-                switchhandler.onShowView(vec3, new Vector3(100, 120), itemdata, gameObject.GetComponent<Image>());
+                GameObject imgObject = uobjects[1] as GameObject;
+                switchhandler.onShowView(vec3, new Vector3(100, 120), itemdata, imgObject.GetComponent<Image>());
             }
         }
     }

@@ -156,16 +156,16 @@ public class settingPageHandler : MonoBehaviour, IEventHandler
     public void onUpdateGameSelectAreaType() {
         int tArea = utilsDB.getDBIntDataByKey("seting_areaSelectIdx", 0);
 
-        Image tm = transform.Find("group2/highlightareas/nowUse").gameObject.GetComponent<Image>();
+        Image swatch = transform.Find("group2/highlightareas/nowUse").gameObject.GetComponent<Image>();
         Debug.Log("fdsfdsfds   " + tArea);
         if (tArea == 0) {
-            tm.color = Color.blue;
+            swatch.color = Color.blue;
         } else if (tArea == 1) {
-            tm.color = Color.green;
+            swatch.color = Color.green;
         } else if (tArea == 2) {
-            tm.color = Color.red;
+            swatch.color = Color.red;
         } else {
-            tm.color = Color.yellow;
+            swatch.color = Color.yellow;
         }
     }
 

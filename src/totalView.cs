@@ -34,10 +34,10 @@ public class totalView : MonoBehaviour
 	{
 		if (isRun)
 		{
-			float nn = nowY + Time.deltaTime * speed;
-			vector3.y = nn;
+			float nextY = nowY + Time.deltaTime * speed;
+			vector3.y = nextY;
 			transform.SetLocalPositionAndRotation(vector3, quaternion);
-			if (nn > 0 && nowY < 0)
+			if (nextY > 0 && nowY < 0)
 			{
 				isRun = false;
 				Debug.Log(System.DateTime.Now.ToString());
@@ -49,14 +49,14 @@ public class totalView : MonoBehaviour
 					return false;
 				}, showTime, 1);
 			}
-			else if (nn > distanc2)
+			else if (nextY > distanc2)
 			{
 				isRun = false;
 				transform.SetParent(null);
 				UnityEngine.Object.Destroy(gameObject);
 				return;
 			}
-			nowY = nn;
+			nowY = nextY;
 		}
 
 	}

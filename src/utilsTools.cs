@@ -288,11 +288,11 @@ public class utilsTools
     public static totalView showTotal(string context, float timeLen = 5)
     {
         if (!dynamicMount.ContainsKey("commons")) return null;
-        Transform gameObject = dynamicMount["commons"].transform.Find("Total");
+        Transform totalTransform = dynamicMount["commons"].transform.Find("Total");
         totalView item = null;
-        if (gameObject != null)
+        if (totalTransform != null)
         {
-            item = gameObject.GetComponent<totalView>();
+            item = totalTransform.GetComponent<totalView>();
         }
         else
         {
